@@ -1,0 +1,6 @@
+namespace RE_Framework_RPA08_견적서메일발송_cytalor.Framework
+{
+	public class GetTransactionData : System.Activities.Activity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace RE_Framework_RPA08_견적서메일발송_cytalor.Tests
+{
+	public class MainTestCase : System.Activities.Activity
+	{
+	}
+}
